@@ -1,0 +1,6 @@
+namespace Cameras.Settings
+{
+    public interface IRotationSettings
+    {
+    }
+}
