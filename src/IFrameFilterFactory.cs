@@ -14,9 +14,9 @@ namespace FrameProcessor
         /// <summary>
         /// Both image overlay methods take the same settings; the caller chooses which.
         /// </summary>
-        IFrameFilter CreateImageOverlayFilterUsingImageMagick(IImageLabelSettings IImageLabelSettings);
+        IFrameFilter CreateImageOverlayFilterUsingImageMagick(IImageLabelSettings imageLabel);
 
-        IFrameFilter CreateImageOverlayFilterUsingDrawImage(IImageLabelSettings IImageLabelSettings);
+        IFrameFilter CreateImageOverlayFilterUsingDrawImage(IImageLabelSettings imageLabel);
 
         IFrameFilter CreateDateTimeOverlayFilter(IDateTimeLabelSettings dateTimeLabel);
 
